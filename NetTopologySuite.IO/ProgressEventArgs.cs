@@ -4,7 +4,7 @@ using System.Runtime.CompilerServices;
 namespace NetTopologySuite.IO
 {
     /// <summary>
-    /// Handles the event given form reader.
+    /// Handles the event given from reader.
     /// </summary>
     public class ProgressEventArgs : EventArgs
     {
